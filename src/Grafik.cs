@@ -120,7 +120,7 @@ public partial class Grafik : Form
 	{
 		try
 		{
-			GrafikOse();
+			GrafikOse(CreateGraphics());
 		}
 		catch (Exception ex)
 		{
@@ -149,6 +149,11 @@ public partial class Grafik : Form
 		}
 	}
 
+	private void StampajDogadjaj(object sender, PrintPageEventArgs e)
+	{
+		GrafikOse(e.Graphics);
+	}
+
 	private void OslobodiKomponente()
 	{
 		if (components != null)
@@ -158,10 +163,24 @@ public partial class Grafik : Form
 	}
 
 	/// <summary>
+	/// Draws the axes on a white ground, then the curves. The times are read first, so while they
+	/// are unset this throws before anything is drawn.
+	/// </summary>
+	private void GrafikOse(Graphics g)
+	{
+		_ = nizVremena.Length;
+		Pen olovkaOse = new Pen(Color.Black);
+		g.Clear(Color.White);
+		g.DrawLine(olovkaOse, marginaLeva, Height / 2 - marginaDonja + marginaGornja, Width - marginaDesna, Height / 2 - marginaDonja + marginaGornja);
+		g.DrawLine(olovkaOse, marginaLeva, marginaGornja, marginaLeva, Height - marginaDonja);
+		GrafikKriva(g);
+	}
+
+	/// <summary>
 	/// Draws the response, both envelopes, the yst and 2*yst lines, the peak and the picked point.
 	/// Every array is indexed like nizVremena, and its last entry sets the horizontal scale.
 	/// </summary>
-	private void GrafikKriva()
+	private void GrafikKriva(Graphics g)
 	{
 		double maksimum = 0.0;
 		double ymax = 0.0;
@@ -208,7 +227,6 @@ public partial class Grafik : Form
 		// ways about the middle. Height 500 gives (500-60-30)/2 = 205 px, so a maksimum of 0.02 m
 		// gives 10250 px/m.
 		double razmeraY = (Height - marginaDonja - marginaGornja) / 2 / maksimum;
-		Graphics g = CreateGraphics();
 		Font font = new Font("Arial", 12f, FontStyle.Regular, GraphicsUnit.Pixel);
 		SolidBrush cetkaPlava = new SolidBrush(Color.Blue);
 		Pen olovkaKriva = new Pen(Color.Red);

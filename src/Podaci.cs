@@ -272,6 +272,52 @@ namespace SDOF_Naglo_naneta_sila
         }
 
         /// <summary>
+        /// Fills the chart with y(t), the response whose equation Proracun prints, and its two
+        /// envelopes, for t = 0, korak, 2*korak, ... up to the chart end. For damping 0, fit2 is
+        /// pi/2 and y(t) = yst*(1 - cos(w*t)).
+        /// </summary>
+        public void PokreniGrafik(Grafik temp)
+        {
+            if (!KontrolaPodataka())
+                return;
+
+            double prigusenje = Convert.ToDouble(textBoxKoeficijentPrigusenja.Text);
+            double krutost = Convert.ToDouble(textBoxKrutost.Text);
+            double masa = Convert.ToDouble(textBoxMasa.Text);
+            double amplitudaSile = Convert.ToDouble(textBoxAmplitudaSile.Text);
+            double tKraj = Convert.ToDouble(textBoxKrajnjeVremeGrafika.Text);
+            double tKorak = Convert.ToDouble(textBoxKorak.Text);
+
+            double w = Math.Sqrt(krutost / masa);
+            double koren = Math.Sqrt(1 - Math.Pow(prigusenje, 2));
+            double wd = koren * w;
+            double fit2 = Math.Atan(koren / prigusenje);
+            double yst = amplitudaSile / krutost;
+
+            // The small tolerance keeps the end time when it is a whole number of steps.
+            int brojTacaka = (int)(tKraj / tKorak + 1e-9) + 1;
+            double[] nizVremena = new double[brojTacaka];
+            double[] nizVrednosti = new double[brojTacaka];
+            double[] obvojnicaGornja = new double[brojTacaka];
+            double[] obvojnicaDonja = new double[brojTacaka];
+            for (int i = 0; i < brojTacaka; i++)
+            {
+                double t = i * tKorak;
+                double exp = Math.Exp(-prigusenje * w * t);
+                nizVremena[i] = t;
+                nizVrednosti[i] = yst * (1 - exp / koren * Math.Sin(wd * t + fit2));
+                obvojnicaGornja[i] = yst * (1 - exp);
+                obvojnicaDonja[i] = yst * (1 + exp);
+            }
+
+            temp.PodesiNizVrednosti = nizVrednosti;
+            temp.PodesiNizVrednostiObvojnicaGornja = obvojnicaGornja;
+            temp.PodesiNizVrednostiObvojnicaDonja = obvojnicaDonja;
+            temp.PodesiNizVremena = nizVremena;
+            temp.PodesiNizVrednostiKomboBoxa = nizVremena;
+        }
+
+        /// <summary>
         /// These public wrappers let other forms trigger the same actions as the buttons on this
         /// form.
         /// </summary>
