@@ -202,8 +202,8 @@ namespace SDOF_Naglo_naneta_sila
                 double wd = Math.Sqrt(1 - Math.Pow(prigusenje, 2)) * w;
                 s += "Karakteristike prigusenih oscilacija\r\n\r\n";
                 s += "wd = " + Convert.ToString(wd) + " [rad/s]\r\n";
-                s += "Td = " + Convert.ToString((2 * Math.PI) / w) + " [s]\r\n";
-                s += "fd = " + Convert.ToString(1 / T) + " [Hz]\r\n\r\n";
+                s += "Td = " + Convert.ToString((2 * Math.PI) / wd) + " [s]\r\n";
+                s += "fd = " + Convert.ToString(wd / (2 * Math.PI)) + " [Hz]\r\n\r\n";
 
                 // This phase gives sin(fit2) = sqrt(1-ζ²), so y(0) = yst·(1 - 1) = 0 and the load
                 // starts from rest. For ζ = 0.05: sqrt(1-ζ²) = 0.99875 and fit2 ≈ 1.5208 rad.

@@ -85,6 +85,20 @@ namespace SDOF_Naglo_naneta_sila.Tests
         }
 
         [Fact]
+        public void PrigusenProracunRacunaTdIFdIzWd()
+        {
+            using Podaci podaci = new Podaci();
+            podaci.PodesiPrigusenje = "0.5";
+
+            string rezultat = podaci.Proracun();
+
+            Assert.Contains("wd = 6.1237243", rezultat);
+            Assert.Contains("Td = 1.0260398", rezultat);
+            Assert.Contains("fd = 0.9746210", rezultat);
+            Assert.Contains("hmax = 0.00232606", rezultat);
+        }
+
+        [Fact]
         public void SnimljeniPodaciSeUcitavaju()
         {
             using Form1 forma = Pomoc.OtvoriForm1();
