@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using Xunit;
@@ -55,28 +56,22 @@ namespace SDOF_Naglo_naneta_sila.Tests
             podaci.PodesiTProizvoljno = "0";
             Assert.True(podaci.KontrolaPodataka());
 
-            podaci.PodesiKorak = "5.0";
-            Assert.False(podaci.KontrolaPodataka());
-            podaci.PodesiKorak = "0.01";
-
-            podaci.PodesiKrutost = "0";
-            Assert.False(podaci.KontrolaPodataka());
-            podaci.PodesiKrutost = "500.0";
-
-            podaci.PodesiMasu = "-1";
-            Assert.False(podaci.KontrolaPodataka());
-            podaci.PodesiMasu = "10.0";
-
-            podaci.PodesiAmplituduSile = "0";
-            Assert.False(podaci.KontrolaPodataka());
-            podaci.PodesiAmplituduSile = "50.0";
-
-            podaci.PodesiPrigusenje = "-0.1";
-            Assert.False(podaci.KontrolaPodataka());
-            podaci.PodesiPrigusenje = "0.0";
-
-            podaci.PodesiTProizvoljno = "-1";
-            Assert.False(podaci.KontrolaPodataka());
+            // Each rule: a value that breaks it, then the default that restores it.
+            var pravila = new (Action<string> podesi, string lose, string dobro)[]
+            {
+                (v => podaci.PodesiKorak = v, "5.0", "0.01"),
+                (v => podaci.PodesiKrutost = v, "0", "500.0"),
+                (v => podaci.PodesiMasu = v, "-1", "10.0"),
+                (v => podaci.PodesiAmplituduSile = v, "0", "50.0"),
+                (v => podaci.PodesiPrigusenje = v, "-0.1", "0.0"),
+                (v => podaci.PodesiTProizvoljno = v, "-1", "2.0"),
+            };
+            foreach (var pravilo in pravila)
+            {
+                pravilo.podesi(pravilo.lose);
+                Assert.False(podaci.KontrolaPodataka(), pravilo.lose);
+                pravilo.podesi(pravilo.dobro);
+            }
 
             var naslovi = Pomoc.Odgovori("OK");
             podaci.PodesiTProizvoljno = "dva";
@@ -118,7 +113,7 @@ namespace SDOF_Naglo_naneta_sila.Tests
                 Pomoc.Meni(forma, "Datoteka", "Ucitaj podatke za proracun");
                 Assert.Single(naslovi);
                 string[] polja = { "textBoxKoeficijentPrigusenja", "textBoxKrutost", "textBoxMasa", "textBoxAmplitudaSile", "textBoxKrajnjeVremeGrafika", "textBoxKorak", "textBoxTProizvoljno" };
-                Assert.Equal(new[] { "0.1", "200", "4", "20", "3", "0.02", "1.5" }, System.Array.ConvertAll(polja, p => podaci.Controls[p].Text));
+                Assert.Equal(new[] { "0.1", "200", "4", "20", "3", "0.02", "1.5" }, Array.ConvertAll(polja, p => podaci.Controls[p].Text));
             }
             finally
             {
