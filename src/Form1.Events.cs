@@ -12,9 +12,10 @@ namespace SDOF_Naglo_naneta_sila
 
         private void Form1_Paint(object sender, PaintEventArgs e)
         {
-            // Every repaint re-cascades the children, so any manual or menu layout can be reset
-            // the next time the main form repaints.
+            // Only the first repaint cascades the children, so a layout chosen later from the
+            // menu stays when the main form repaints.
             base.LayoutMdi(MdiLayout.Cascade);
+            base.Paint -= this.Form1_Paint;
         }
 
         private void Form1_Resize(object sender, EventArgs e)

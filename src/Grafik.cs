@@ -120,7 +120,8 @@ public partial class Grafik : Form
 	{
 		try
 		{
-			GrafikOse(CreateGraphics());
+			using Graphics g = CreateGraphics();
+			GrafikOse(g);
 		}
 		catch (Exception ex)
 		{
@@ -145,7 +146,7 @@ public partial class Grafik : Form
 		}
 		catch (Exception ex)
 		{
-			_ = ex.Message;
+			MessageBox.Show(Convert.ToString(ex.Message), "GRESKA!!!");
 		}
 	}
 
@@ -169,7 +170,7 @@ public partial class Grafik : Form
 	private void GrafikOse(Graphics g)
 	{
 		_ = nizVremena.Length;
-		Pen olovkaOse = new Pen(Color.Black);
+		using Pen olovkaOse = new Pen(Color.Black);
 		g.Clear(Color.White);
 		g.DrawLine(olovkaOse, marginaLeva, Height / 2 - marginaDonja + marginaGornja, Width - marginaDesna, Height / 2 - marginaDonja + marginaGornja);
 		g.DrawLine(olovkaOse, marginaLeva, marginaGornja, marginaLeva, Height - marginaDonja);
@@ -227,14 +228,14 @@ public partial class Grafik : Form
 		// ways about the middle. Height 500 gives (500-60-30)/2 = 205 px, so a maksimum of 0.02 m
 		// gives 10250 px/m.
 		double razmeraY = (Height - marginaDonja - marginaGornja) / 2 / maksimum;
-		Font font = new Font("Arial", 12f, FontStyle.Regular, GraphicsUnit.Pixel);
-		SolidBrush cetkaPlava = new SolidBrush(Color.Blue);
-		Pen olovkaKriva = new Pen(Color.Red);
-		Pen olovkaObvojnica = new Pen(Color.Gray);
-		Pen olovkaStaticko = new Pen(Color.Blue);
-		Pen olovkaMaksimum = new Pen(Color.Red, 2f);
-		Pen olovkaTacka = new Pen(Color.Black, 2f);
-		SolidBrush cetkaCrna = new SolidBrush(Color.Black);
+		using Font font = new Font("Arial", 12f, FontStyle.Regular, GraphicsUnit.Pixel);
+		using SolidBrush cetkaPlava = new SolidBrush(Color.Blue);
+		using Pen olovkaKriva = new Pen(Color.Red);
+		using Pen olovkaObvojnica = new Pen(Color.Gray);
+		using Pen olovkaStaticko = new Pen(Color.Blue);
+		using Pen olovkaMaksimum = new Pen(Color.Red, 2f);
+		using Pen olovkaTacka = new Pen(Color.Black, 2f);
+		using SolidBrush cetkaCrna = new SolidBrush(Color.Black);
 		int k = 0;
 		while (true)
 		{

@@ -248,11 +248,11 @@ namespace SDOF_Naglo_naneta_sila
                 double tKorak = Convert.ToDouble(textBoxKorak.Text);
                 double tProizvoljno = Convert.ToDouble(textBoxTProizvoljno.Text);
 
-                // The rules are: damping must be at least 0, stiffness, mass and force must be
-                // positive, the end time must be positive, the step must be positive and smaller
-                // than the end time, and the chosen time may be 0. All seven fields must parse
-                // even though Proracun reads only five of them.
-                if (prigusenje < 0 || tKraj <= 0 || tKorak <= 0 || tKorak >= tKraj || krutost <= 0 || masa <= 0 || amplitudaSile <= 0 || tProizvoljno < 0)
+                // The rules are: damping must be at least 0 and below 1, where the damped formulas
+                // hold, stiffness, mass and force must be positive, the end time must be positive,
+                // the step must be positive and smaller than the end time, and the chosen time may
+                // be 0. All seven fields must parse even though Proracun reads only five of them.
+                if (prigusenje < 0 || prigusenje >= 1 || tKraj <= 0 || tKorak <= 0 || tKorak >= tKraj || krutost <= 0 || masa <= 0 || amplitudaSile <= 0 || tProizvoljno < 0)
                     return false;
                 else
                     return true;
@@ -383,7 +383,7 @@ namespace SDOF_Naglo_naneta_sila
                     {
                         // FileMode.Create overwrites an existing file of the same name.
                         FileStream FS = new FileStream(s, FileMode.Create);
-                        StreamWriter SW = new StreamWriter(FS);
+                        using StreamWriter SW = new StreamWriter(FS);
 
                         SW.WriteLine(textBoxKoeficijentPrigusenja.Text);
                         SW.WriteLine(textBoxKrutost.Text);

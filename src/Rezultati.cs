@@ -113,7 +113,7 @@ public class Rezultati : Form
 				{
 					// FileMode.Create overwrites an existing file, and WriteLine adds a trailing
 					// line break.
-					StreamWriter pisac = new StreamWriter(new FileStream(fileName, FileMode.Create));
+					using StreamWriter pisac = new StreamWriter(new FileStream(fileName, FileMode.Create));
 					pisac.WriteLine(textBoxRezultati.Text);
 					pisac.Flush();
 					pisac.Close();

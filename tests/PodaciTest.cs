@@ -64,6 +64,7 @@ namespace SDOF_Naglo_naneta_sila.Tests
                 (v => podaci.PodesiMasu = v, "-1", "10.0"),
                 (v => podaci.PodesiAmplituduSile = v, "0", "50.0"),
                 (v => podaci.PodesiPrigusenje = v, "-0.1", "0.0"),
+                (v => podaci.PodesiPrigusenje = v, "1", "0.0"),
                 (v => podaci.PodesiTProizvoljno = v, "-1", "2.0"),
             };
             foreach (var pravilo in pravila)
