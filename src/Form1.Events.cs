@@ -29,14 +29,14 @@ namespace SDOF_Naglo_naneta_sila
 
         private void oProgramuToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            MessageBox.Show(Form1.F3, Form1.F2, MessageBoxButtons.OK);
+            MessageBox.Show(Form1.TekstOProgramu, Form1.NaslovOProgramu, MessageBoxButtons.OK);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             // The same text serves as message and caption; any answer but Yes cancels closing,
             // including closes started from the Izlaz menu.
-            if (MessageBox.Show(Form1.F1, Form1.F1, MessageBoxButtons.YesNo) != DialogResult.Yes)
+            if (MessageBox.Show(Form1.PitanjePrekidRada, Form1.PitanjePrekidRada, MessageBoxButtons.YesNo) != DialogResult.Yes)
             {
                 e.Cancel = true;
             }
@@ -49,87 +49,87 @@ namespace SDOF_Naglo_naneta_sila
 
         private void unosPodatakaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.tempPodaci.PokreniFormuZaUnosPodataka();
+            this.podaci.PokreniFormuZaUnosPodataka();
         }
 
         private void proracunGrafikaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.tempPodaci.PokreniGrafik(this.tempGrafik);
+            this.podaci.PokreniGrafik(this.grafik);
         }
 
         private void proracunTextualnihRezultataToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.tempPodaci.PokreniProracun(this.tempRezultati);
+            this.podaci.PokreniProracun(this.rezultati);
         }
 
         private void ucitajPodatkeZaProracunToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.tempPodaci.PokreniUcitavanjePodatakaZaProracun(sender, e);
+            this.podaci.PokreniUcitavanjePodatakaZaProracun(sender, e);
         }
 
         private void snimiPodatkeZaProracunToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.tempPodaci.PokreniSnimanjePodatakaZaProracun(sender, e);
+            this.podaci.PokreniSnimanjePodatakaZaProracun(sender, e);
         }
 
         private void snimiGrafikToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.tempPodaci.PokreniStampanjeGrafika(sender, e);
+            this.podaci.PokreniStampanjeGrafika(sender, e);
         }
 
         private void snimiTextualneRezultateProracunaToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.tempRezultati.PokreniSnimanjeTextualnihRezultata(sender, e);
+            this.rezultati.PokreniSnimanjeTextualnihRezultata(sender, e);
         }
 
         private void radniRasporedToolStripMenuItem_Click(object sender, EventArgs e)
         {
             // Places input top-left, chart to its right with a 5-pixel gap, results below the
             // chart. Example: input width 300 puts the chart at Left 310.
-            this.tempPodaci.Top = 5;
+            this.podaci.Top = 5;
 
-            this.tempPodaci.Left = 5;
+            this.podaci.Left = 5;
 
-            this.tempGrafik.Top = 5;
+            this.grafik.Top = 5;
 
-            this.tempGrafik.Left = this.tempPodaci.Width + 10;
+            this.grafik.Left = this.podaci.Width + 10;
 
-            this.tempRezultati.Top = this.tempGrafik.Height + 10;
+            this.rezultati.Top = this.grafik.Height + 10;
 
-            this.tempRezultati.Left = 5;
+            this.rezultati.Left = 5;
         }
 
         private void rasporedPoHorizontaliToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.tempPodaci.Top = 5;
+            this.podaci.Top = 5;
 
-            this.tempPodaci.Left = 5;
+            this.podaci.Left = 5;
 
-            this.tempGrafik.Top = 5;
+            this.grafik.Top = 5;
 
             // Side-by-side row; the 15-pixel offset is three 5-pixel gaps. Example: widths 300 and
             // 400 put results at Left 715.
-            this.tempGrafik.Left = this.tempPodaci.Width + 10;
+            this.grafik.Left = this.podaci.Width + 10;
 
-            this.tempRezultati.Top = 5;
+            this.rezultati.Top = 5;
 
-            this.tempRezultati.Left = this.tempPodaci.Width + this.tempGrafik.Width + 15;
+            this.rezultati.Left = this.podaci.Width + this.grafik.Width + 15;
         }
 
         private void rasporedPoVertikaliToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            this.tempPodaci.Top = 5;
+            this.podaci.Top = 5;
 
-            this.tempPodaci.Left = 5;
+            this.podaci.Left = 5;
 
             // Stacked column; heights 200 and 250 put the chart at Top 210 and results at Top 465.
-            this.tempGrafik.Top = this.tempPodaci.Height + 10;
+            this.grafik.Top = this.podaci.Height + 10;
 
-            this.tempGrafik.Left = 5;
+            this.grafik.Left = 5;
 
-            this.tempRezultati.Top = this.tempPodaci.Height + this.tempGrafik.Height + 15;
+            this.rezultati.Top = this.podaci.Height + this.grafik.Height + 15;
 
-            this.tempRezultati.Left = 5;
+            this.rezultati.Left = 5;
         }
     }
 }

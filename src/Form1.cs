@@ -4,17 +4,17 @@ namespace SDOF_Naglo_naneta_sila
 {
     public partial class Form1 : Form
     {
-        private const string F1 = "Prekid rada programa?";
+        private const string PitanjePrekidRada = "Prekid rada programa?";
 
-        private const string F2 = "O programu";
+        private const string NaslovOProgramu = "O programu";
 
-        private const string F3 = "Proracun odgovora SDOF sistema\r\npri naglo nanetoj sili.";
+        private const string TekstOProgramu = "Proracun odgovora SDOF sistema\r\npri naglo nanetoj sili.";
 
-        private Podaci tempPodaci;
+        private Podaci podaci;
 
-        private Grafik tempGrafik;
+        private Grafik grafik;
 
-        private Rezultati tempRezultati;
+        private Rezultati rezultati;
 
         public Form1()
         {
@@ -27,32 +27,26 @@ namespace SDOF_Naglo_naneta_sila
         /// </summary>
         private void PodesiForme()
         {
-            Rezultati tempRezultati = new Rezultati();
+            this.rezultati = new Rezultati();
 
-            Grafik temp = new Grafik();
+            this.grafik = new Grafik();
 
             // Podaci receives the results and chart windows so its calculations can write into
             // them.
-            Podaci tempPodaci = new Podaci(tempRezultati, temp);
+            this.podaci = new Podaci(this.rezultati, this.grafik);
 
-            this.tempPodaci = tempPodaci;
+            this.grafik.MdiParent = this;
 
-            this.tempGrafik = temp;
+            this.grafik.Show();
 
-            this.tempRezultati = tempRezultati;
+            this.rezultati.MdiParent = this;
 
-            temp.MdiParent = this;
-
-            temp.Show();
-
-            tempRezultati.MdiParent = this;
-
-            tempRezultati.Show();
+            this.rezultati.Show();
 
             // The input window is shown last, so it starts on top of the other children.
-            tempPodaci.MdiParent = this;
+            this.podaci.MdiParent = this;
 
-            tempPodaci.Show();
+            this.podaci.Show();
         }
     }
 }
