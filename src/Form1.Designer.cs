@@ -112,15 +112,11 @@ namespace SDOF_Naglo_naneta_sila
 
             this.menuStrip1.Items.AddRange(new ToolStripItem[] { this.datotekaToolStripMenuItem, this.proracunToolStripMenuItem, this.prozoriToolStripMenuItem, this.oProgramuToolStripMenuItem });
 
-            Point mstrLoc = new Point(0, 0);
-
-            this.menuStrip1.Location = mstrLoc;
+            this.menuStrip1.Location = new Point(0, 0);
 
             this.menuStrip1.Name = "menuStrip1";
 
-            Size mstrSiz = new Size(543, 24);
-
-            this.menuStrip1.Size = mstrSiz;
+            this.menuStrip1.Size = new Size(543, 24);
 
             this.menuStrip1.TabIndex = 1;
 
@@ -130,17 +126,13 @@ namespace SDOF_Naglo_naneta_sila
 
             this.datotekaToolStripMenuItem.Name = "datotekaToolStripMenuItem";
 
-            Size dsiz = new Size(63, 20);
-
-            this.datotekaToolStripMenuItem.Size = dsiz;
+            this.datotekaToolStripMenuItem.Size = new Size(63, 20);
 
             this.datotekaToolStripMenuItem.Text = "Datoteka";
 
             this.ucitajPodatkeZaProracunToolStripMenuItem.Name = "ucitajPodatkeZaProracunToolStripMenuItem";
 
-            Size uprSiz = new Size(256, 22);
-
-            this.ucitajPodatkeZaProracunToolStripMenuItem.Size = uprSiz;
+            this.ucitajPodatkeZaProracunToolStripMenuItem.Size = new Size(256, 22);
 
             this.ucitajPodatkeZaProracunToolStripMenuItem.Text = "Ucitaj podatke za proracun";
 
@@ -148,9 +140,7 @@ namespace SDOF_Naglo_naneta_sila
 
             this.snimiPodatkeZaProracunToolStripMenuItem.Name = "snimiPodatkeZaProracunToolStripMenuItem";
 
-            Size spprSiz = new Size(256, 22);
-
-            this.snimiPodatkeZaProracunToolStripMenuItem.Size = spprSiz;
+            this.snimiPodatkeZaProracunToolStripMenuItem.Size = new Size(256, 22);
 
             this.snimiPodatkeZaProracunToolStripMenuItem.Text = "Snimi podatke za proracun";
 
@@ -158,9 +148,7 @@ namespace SDOF_Naglo_naneta_sila
 
             this.snimiGrafikToolStripMenuItem.Name = "snimiGrafikToolStripMenuItem";
 
-            Size sgfSiz = new Size(256, 22);
-
-            this.snimiGrafikToolStripMenuItem.Size = sgfSiz;
+            this.snimiGrafikToolStripMenuItem.Size = new Size(256, 22);
 
             this.snimiGrafikToolStripMenuItem.Text = "Snimi grafik";
 
@@ -168,9 +156,7 @@ namespace SDOF_Naglo_naneta_sila
 
             this.snimiTextualneRezultateProracunaToolStripMenuItem.Name = "snimiTextualneRezultateProracunaToolStripMenuItem";
 
-            Size strpSiz = new Size(256, 22);
-
-            this.snimiTextualneRezultateProracunaToolStripMenuItem.Size = strpSiz;
+            this.snimiTextualneRezultateProracunaToolStripMenuItem.Size = new Size(256, 22);
 
             this.snimiTextualneRezultateProracunaToolStripMenuItem.Text = "Snimi textualne rezultate proracuna";
 
@@ -178,9 +164,7 @@ namespace SDOF_Naglo_naneta_sila
 
             this.izlazToolStripMenuItem.Name = "izlazToolStripMenuItem";
 
-            Size izlSiz = new Size(256, 22);
-
-            this.izlazToolStripMenuItem.Size = izlSiz;
+            this.izlazToolStripMenuItem.Size = new Size(256, 22);
 
             this.izlazToolStripMenuItem.Text = "Izlaz";
 
@@ -190,17 +174,13 @@ namespace SDOF_Naglo_naneta_sila
 
             this.proracunToolStripMenuItem.Name = "proracunToolStripMenuItem";
 
-            Size prcSiz = new Size(62, 20);
-
-            this.proracunToolStripMenuItem.Size = prcSiz;
+            this.proracunToolStripMenuItem.Size = new Size(62, 20);
 
             this.proracunToolStripMenuItem.Text = "Proracun";
 
             this.unosPodatakaToolStripMenuItem.Name = "unosPodatakaToolStripMenuItem";
 
-            Size upSiz = new Size(225, 22);
-
-            this.unosPodatakaToolStripMenuItem.Size = upSiz;
+            this.unosPodatakaToolStripMenuItem.Size = new Size(225, 22);
 
             this.unosPodatakaToolStripMenuItem.Text = "Unos podataka";
 
@@ -208,9 +188,7 @@ namespace SDOF_Naglo_naneta_sila
 
             this.proracunGrafikaToolStripMenuItem.Name = "proracunGrafikaToolStripMenuItem";
 
-            Size prgfSiz = new Size(225, 22);
-
-            this.proracunGrafikaToolStripMenuItem.Size = prgfSiz;
+            this.proracunGrafikaToolStripMenuItem.Size = new Size(225, 22);
 
             this.proracunGrafikaToolStripMenuItem.Text = "Proracun grafika";
 
@@ -218,9 +196,7 @@ namespace SDOF_Naglo_naneta_sila
 
             this.proracunTextualnihRezultataToolStripMenuItem.Name = "proracunTextualnihRezultataToolStripMenuItem";
 
-            Size prtxSiz = new Size(225, 22);
-
-            this.proracunTextualnihRezultataToolStripMenuItem.Size = prtxSiz;
+            this.proracunTextualnihRezultataToolStripMenuItem.Size = new Size(225, 22);
 
             this.proracunTextualnihRezultataToolStripMenuItem.Text = "Proracun textualnih rezultata";
 
@@ -230,17 +206,13 @@ namespace SDOF_Naglo_naneta_sila
 
             this.prozoriToolStripMenuItem.Name = "prozoriToolStripMenuItem";
 
-            Size prozSiz = new Size(52, 20);
-
-            this.prozoriToolStripMenuItem.Size = prozSiz;
+            this.prozoriToolStripMenuItem.Size = new Size(52, 20);
 
             this.prozoriToolStripMenuItem.Text = "Prozori";
 
             this.standardniRasporedToolStripMenuItem.Name = "standardniRasporedToolStripMenuItem";
 
-            Size srpSiz = new Size(234, 22);
-
-            this.standardniRasporedToolStripMenuItem.Size = srpSiz;
+            this.standardniRasporedToolStripMenuItem.Size = new Size(234, 22);
 
             this.standardniRasporedToolStripMenuItem.Text = "Standardni raspored - Cascade";
 
@@ -248,9 +220,7 @@ namespace SDOF_Naglo_naneta_sila
 
             this.radniRasporedToolStripMenuItem.Name = "radniRasporedToolStripMenuItem";
 
-            Size rrpSiz = new Size(234, 22);
-
-            this.radniRasporedToolStripMenuItem.Size = rrpSiz;
+            this.radniRasporedToolStripMenuItem.Size = new Size(234, 22);
 
             this.radniRasporedToolStripMenuItem.Text = "Radni raspored";
 
@@ -258,9 +228,7 @@ namespace SDOF_Naglo_naneta_sila
 
             this.rasporedPoHorizontaliToolStripMenuItem.Name = "rasporedPoHorizontaliToolStripMenuItem";
 
-            Size rphrSiz = new Size(234, 22);
-
-            this.rasporedPoHorizontaliToolStripMenuItem.Size = rphrSiz;
+            this.rasporedPoHorizontaliToolStripMenuItem.Size = new Size(234, 22);
 
             this.rasporedPoHorizontaliToolStripMenuItem.Text = "Raspored po horizontali";
 
@@ -268,9 +236,7 @@ namespace SDOF_Naglo_naneta_sila
 
             this.rasporedPoVertikaliToolStripMenuItem.Name = "rasporedPoVertikaliToolStripMenuItem";
 
-            Size rpvSiz = new Size(234, 22);
-
-            this.rasporedPoVertikaliToolStripMenuItem.Size = rpvSiz;
+            this.rasporedPoVertikaliToolStripMenuItem.Size = new Size(234, 22);
 
             this.rasporedPoVertikaliToolStripMenuItem.Text = "Raspored po vertikali";
 
@@ -280,37 +246,25 @@ namespace SDOF_Naglo_naneta_sila
 
             this.oProgramuToolStripMenuItem.Name = "oProgramuToolStripMenuItem";
 
-            Size opSiz = new Size(76, 20);
-
-            this.oProgramuToolStripMenuItem.Size = opSiz;
+            this.oProgramuToolStripMenuItem.Size = new Size(76, 20);
 
             this.oProgramuToolStripMenuItem.Text = "O programu";
 
             this.oProgramuToolStripMenuItem1.Name = "oProgramuToolStripMenuItem1";
 
-            Size oprSiz = new Size(142, 22);
-
-            this.oProgramuToolStripMenuItem1.Size = oprSiz;
+            this.oProgramuToolStripMenuItem1.Size = new Size(142, 22);
 
             this.oProgramuToolStripMenuItem1.Text = "O programu";
 
             this.oProgramuToolStripMenuItem1.Click += new EventHandler(this.oProgramuToolStripMenuItem1_Click);
 
-            SizeF autoScalDim = new SizeF(6f, 13f);
-
-            base.AutoScaleDimensions = autoScalDim;
+            base.AutoScaleDimensions = new SizeF(6f, 13f);
 
             base.AutoScaleMode = AutoScaleMode.Font;
 
-            Color frmBcgClr = default(Color);
+            base.BackColor = SystemColors.Window;
 
-            frmBcgClr = SystemColors.Window;
-
-            base.BackColor = frmBcgClr;
-
-            Size frmClntSiz = new Size(543, 220);
-
-            base.ClientSize = frmClntSiz;
+            base.ClientSize = new Size(543, 220);
 
             base.Controls.Add(this.menuStrip1);
 
