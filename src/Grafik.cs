@@ -81,7 +81,7 @@ public partial class Grafik : Form
 			comboBoxProizvoljnoVreme.Items.Clear();
 			for (int i = 0; i < value.Length - 1; i++)
 			{
-				comboBoxProizvoljnoVreme.Items.Add((object)value[i]);
+				comboBoxProizvoljnoVreme.Items.Add(value[i]);
 			}
 			// Needs at least two values, otherwise index 0 does not exist and this throws. Setting
 			// the index raises SelectedIndexChanged, which redraws.
@@ -123,9 +123,8 @@ public partial class Grafik : Form
 			using Graphics g = CreateGraphics();
 			GrafikOse(g);
 		}
-		catch (Exception ex)
+		catch (Exception)
 		{
-			_ = ex.Message;
 		}
 	}
 
@@ -186,40 +185,26 @@ public partial class Grafik : Form
 		double maksimum = 0.0;
 		double ymax = 0.0;
 		double tmax = 0.0;
-		int i = 0;
 		// tmax and ymax come from the response only. ymax is the absolute value, so the peak
 		// marker always sits below the baseline.
-		while (true)
+		for (int i = 0; i < nizVrednosti.Length; i++)
 		{
-			double[] vrednosti = nizVrednosti;
-			if (i >= vrednosti.Length)
-			{
-				break;
-			}
-			double vrednost = Math.Abs(vrednosti[i]);
+			double vrednost = Math.Abs(nizVrednosti[i]);
 			if (vrednost > maksimum)
 			{
 				maksimum = vrednost;
 				tmax = nizVremena[i];
 				ymax = vrednost;
 			}
-			i++;
 		}
 		// The lower envelope also widens the vertical scale, so it stays inside the plot.
-		int j = 0;
-		while (true)
+		for (int j = 0; j < nizVrednostiObvojnicaDonja.Length; j++)
 		{
-			double[] obvojnica = nizVrednostiObvojnicaDonja;
-			if (j >= obvojnica.Length)
-			{
-				break;
-			}
-			double vrednostObvojnice = Math.Abs(obvojnica[j]);
+			double vrednostObvojnice = Math.Abs(nizVrednostiObvojnicaDonja[j]);
 			if (vrednostObvojnice > maksimum)
 			{
 				maksimum = vrednostObvojnice;
 			}
-			j++;
 		}
 		// Pixels per second, placing the last time at the right margin. Width 516 with 30+30
 		// margins gives 456 px, so a last time of 2 s gives 228 px/s.
@@ -236,14 +221,8 @@ public partial class Grafik : Form
 		using Pen olovkaMaksimum = new Pen(Color.Red, 2f);
 		using Pen olovkaTacka = new Pen(Color.Black, 2f);
 		using SolidBrush cetkaCrna = new SolidBrush(Color.Black);
-		int k = 0;
-		while (true)
+		for (int k = 0; k < nizVrednosti.Length - 1; k++)
 		{
-			double[] vrednostiKrive = nizVrednosti;
-			if (k >= vrednostiKrive.Length - 1)
-			{
-				break;
-			}
 			double yKraj = nizVrednosti[k + 1] * razmeraY;
 			double yPocetak = nizVrednosti[k] * razmeraY;
 			// The baseline y is Height/2 - marginaDonja + marginaGornja, which is 220 px at height
@@ -255,17 +234,14 @@ public partial class Grafik : Form
 			double yDonjaKraj = nizVrednostiObvojnicaDonja[k + 1] * razmeraY;
 			double yDonjaPocetak = nizVrednostiObvojnicaDonja[k] * razmeraY;
 			g.DrawLine(olovkaObvojnica, (int)(nizVremena[k] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yDonjaPocetak), (int)(nizVremena[k + 1] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yDonjaKraj));
-			k++;
 		}
 		// The first lower-envelope value is taken as 2*yst, so half of it gives the static line.
 		double yStatickoKraj = nizVrednostiObvojnicaDonja[0] * 0.5 * razmeraY;
-		double[] vremenaStaticko = nizVremena;
 		double yStatickoPocetak = nizVrednostiObvojnicaDonja[0] * 0.5 * razmeraY;
-		g.DrawLine(olovkaStaticko, (int)(nizVremena[0] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yStatickoPocetak), (int)(vremenaStaticko[vremenaStaticko.Length - 1] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yStatickoKraj));
+		g.DrawLine(olovkaStaticko, (int)(nizVremena[0] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yStatickoPocetak), (int)(nizVremena[nizVremena.Length - 1] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yStatickoKraj));
 		double yDvostrukoKraj = nizVrednostiObvojnicaDonja[0] * razmeraY;
-		double[] vremenaDvostruko = nizVremena;
 		double yDvostrukoPocetak = nizVrednostiObvojnicaDonja[0] * razmeraY;
-		g.DrawLine(olovkaStaticko, (int)(nizVremena[0] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yDvostrukoPocetak), (int)(vremenaDvostruko[vremenaDvostruko.Length - 1] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yDvostrukoKraj));
+		g.DrawLine(olovkaStaticko, (int)(nizVremena[0] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yDvostrukoPocetak), (int)(nizVremena[nizVremena.Length - 1] * razmeraX + marginaLeva), (int)(Height / 2 - marginaDonja + marginaGornja + yDvostrukoKraj));
 		// A 4 px circle offset by 2 px is centred on the point.
 		g.DrawPie(olovkaMaksimum, (int)(marginaLeva - 2 + razmeraX * tmax), (int)(marginaGornja + (Height / 2 - marginaDonja) - 2 + razmeraY * ymax), 4, 4, 0, 360);
 		double yStatickoTekst = nizVrednostiObvojnicaDonja[0] * 0.5 * razmeraY;
@@ -276,7 +252,7 @@ public partial class Grafik : Form
 		// Placed a fixed 100 px above the baseline.
 		g.DrawString("ymax=y(" + Convert.ToString(tmax) + ")=" + Convert.ToString(ymax * 1000.0) + " [mm]", font, cetkaPlava, (float)(marginaLeva + 10), (float)(marginaGornja + (Height / 2 - marginaDonja) - 100));
 		double yTacka = nizVrednosti[comboBoxProizvoljnoVreme.SelectedIndex] * razmeraY;
-		g.DrawPie(olovkaTacka, (int)(Convert.ToDouble(nizVremena[comboBoxProizvoljnoVreme.SelectedIndex]) * razmeraX + (marginaLeva - 2)), (int)(marginaGornja + (Height / 2 - marginaDonja) - 2 + yTacka), 4, 4, 0, 360);
+		g.DrawPie(olovkaTacka, (int)(nizVremena[comboBoxProizvoljnoVreme.SelectedIndex] * razmeraX + (marginaLeva - 2)), (int)(marginaGornja + (Height / 2 - marginaDonja) - 2 + yTacka), 4, 4, 0, 360);
 		double pomeranje = nizVrednosti[comboBoxProizvoljnoVreme.SelectedIndex];
 		// The text box shows metres to five decimals, and the plot label shows millimetres to one.
 		textBoxProizvoljnoPomeranje.Text = pomeranje.ToString("#0.00000");
