@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
-using System.Runtime.ExceptionServices;
-using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
 namespace SDOF_Naglo_naneta_sila;
@@ -343,8 +341,7 @@ public partial class Grafik : Form
 		Crtaj();
 	}
 
-	[HandleProcessCorruptedStateExceptions]
-	protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+	protected override void Dispose(bool disposing)
 	{
 		if (disposing)
 		{

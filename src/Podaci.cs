@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
-using System.Runtime.InteropServices;
 using System.IO;
 
 namespace SDOF_Naglo_naneta_sila
@@ -764,8 +762,7 @@ namespace SDOF_Naglo_naneta_sila
         /// <summary>
         /// The finally block makes base.Dispose run even if disposing the components throws.
         /// </summary>
-        [HandleProcessCorruptedStateExceptions]
-        protected override void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
+        protected override void Dispose(bool disposing)
         {
             try
             {
