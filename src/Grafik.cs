@@ -143,7 +143,7 @@ public partial class Grafik : Form
 		}
 		catch (Exception ex)
 		{
-			MessageBox.Show(Convert.ToString(ex.Message), "GRESKA!!!");
+			MessageBox.Show(ex.Message, "GRESKA!!!");
 		}
 	}
 

@@ -259,7 +259,7 @@ namespace SDOF_Naglo_naneta_sila
             {
                 // A parse failure is reported here and treated as invalid, so callers see only
                 // false.
-                MessageBox.Show(Convert.ToString(e.Message), "GRESKA!!!");
+                MessageBox.Show(e.Message, "GRESKA!!!");
                 return false;
             }
         }
@@ -362,7 +362,7 @@ namespace SDOF_Naglo_naneta_sila
             }
             catch (Exception exc)
             {
-                MessageBox.Show(Convert.ToString(exc.Message), "GRESKA!!!");
+                MessageBox.Show(exc.Message, "GRESKA!!!");
             }
         }
 
@@ -400,7 +400,7 @@ namespace SDOF_Naglo_naneta_sila
             }
             catch (Exception exc)
             {
-                MessageBox.Show(Convert.ToString(exc.Message), "GRESKA!!!");
+                MessageBox.Show(exc.Message, "GRESKA!!!");
             }
         }
 

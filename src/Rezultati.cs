@@ -122,7 +122,7 @@ public class Rezultati : Form
 		{
 			// Any failure, from the dialog or the write, is shown to the user instead of being
 			// thrown.
-			MessageBox.Show(Convert.ToString(ex.Message), "GRESKA!!!");
+			MessageBox.Show(ex.Message, "GRESKA!!!");
 		}
 	}
 
